@@ -51,12 +51,18 @@ static class Program
         Show("PreProcess1_End", hooks.PreProcess1_End(ref items));
         Show("PreProcess2_Start", hooks.PreProcess2_Start(ref items));
         Show("PreProcess2", ilbo.PreProcess2());
+        Show("PreProcess2_After_ExecuteService", hooks.PreProcess2_After_ExecuteService(ref items));
         Show("PreProcess2_End", hooks.PreProcess2_End(ref items));
         Show("PreProcess3_Start", hooks.PreProcess3_Start(ref items));
         Show("PreProcess3", ilbo.PreProcess3());
+        Show("PreProcess3_After_ExecuteService", hooks.PreProcess3_After_ExecuteService(ref items));
         Show("PreProcess3_End", hooks.PreProcess3_End(ref items));
+        hooks.ResetControls_Start(ref items);
+        Show("ResetControls_Start");
         ilbo.ResetControls();
         Show("ResetControls");
+        hooks.ResetControls_End(ref items);
+        Show("ResetControls_End");
 
         Console.WriteLine("-- controls, data items, variables and context values");
         string link = "hdr", item = "qty", value = "1", variable = "ctxt_user", name = "ouinstance";
@@ -103,8 +109,15 @@ static class Program
         IAsyncResult asyncResult = Task.CompletedTask;
         VWRequestState requestState = new VWRequestState();
         Show("BeginPerformTask_Start", hooks.BeginPerformTask_Start(null, requestState, ref items));
+        Show("BeginPerformTask_After_Context", hooks.BeginPerformTask_After_Context(null, requestState, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
+        Show("BeginPerformTask_Before_ExecuteService", hooks.BeginPerformTask_Before_ExecuteService(null, requestState, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
         Show("BeginExecuteService_Start", hooks.BeginExecuteService_Start(null, requestState));
+        Show("BeginPerformTask_After_ExecuteService", hooks.BeginPerformTask_After_ExecuteService(null, requestState, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
+        Show("BeginPerformTask_End", hooks.BeginPerformTask_End(null, requestState, ref items));
+        Show("EndPerformTask_Start", hooks.EndPerformTask_Start(asyncResult));
         Show("EndExecuteService_End", hooks.EndExecuteService_End(ref asyncResult));
+        Show("EndPerformTask_After_Context", hooks.EndPerformTask_After_Context(asyncResult, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
+        Show("EndPerformTask_After_ExecuteService", hooks.EndPerformTask_After_ExecuteService(asyncResult, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
         Show("EndPerformTask_End", hooks.EndPerformTask_End(asyncResult, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
 
         Console.WriteLine("-- screen and task data for " + tabName);
@@ -118,6 +131,8 @@ static class Program
         Show("GetScreenData_End");
         hooks.UpdateScreenData_Start(ref tabName, ref node, ref items);
         Show("UpdateScreenData_Start");
+        hooks.UpdateScreenData_Inside_SelectCase_TabName(ref tabName, ref node, ref items);
+        Show("UpdateScreenData_Inside_SelectCase_TabName");
         ilbo.UpdateScreenData(tabName, node);
         Show("UpdateScreenData");
         hooks.UpdateScreenData_End(ref tabName, ref node, ref items);
@@ -131,6 +146,39 @@ static class Program
         Show("GetDisplayURL_Start", hooks.GetDisplayURL_Start(ref tabName));
         Show("GetDisplayURL", ilbo.GetDisplayURL(tabName));
         Show("GetDisplayURL_End", hooks.GetDisplayURL_End(ref tabName));
+
+        Console.WriteLine("-- the error path");
+        Exception failure = new Exception(text);
+        hooks.InitializeControls_ErrHdlr(ref items, ref failure);
+        Show("InitializeControls_ErrHdlr");
+        hooks.ResetControls_ErrHdlr(ref items, ref failure);
+        Show("ResetControls_ErrHdlr");
+        hooks.AddViewInfo_ErrHdlr(ref items, ref manager, ref context, ref failure);
+        Show("AddViewInfo_ErrHdlr");
+        Show("GetControl_ErrHdlr(" + controlId + ")", hooks.GetControl_ErrHdlr(ref items, ref controlId, ref failure));
+        Show("GetDataItem_ErrHdlr(" + item + ")", hooks.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref items, ref failure));
+        Show("GetDataItemInstances_ErrHdlr(" + item + ")", hooks.GetDataItemInstances_ErrHdlr(ref link, ref item, ref items, ref failure));
+        hooks.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref items, ref failure);
+        Show("SetDataItem_ErrHdlr(" + item + ")");
+        Show("PerformTask_ErrHdlr", hooks.PerformTask_ErrHdlr(controlId, eventName, "", out url, ref items, ref failure), url);
+        hooks.UpdateScreenData_ErrHdlr(ref tabName, ref node, ref items, ref failure);
+        Show("UpdateScreenData_ErrHdlr");
+        Show("PreProcess1_ErrHdlr", hooks.PreProcess1_ErrHdlr(ref items, ref failure));
+        Show("PreProcess2_ErrHdlr", hooks.PreProcess2_ErrHdlr(ref items, ref failure));
+        Show("PreProcess3_ErrHdlr", hooks.PreProcess3_ErrHdlr(ref items, ref failure));
+        Show("GetContextValue_ErrHdlr(" + name + ")", hooks.GetContextValue_ErrHdlr(ref name, ref items, ref failure));
+        hooks.SetContextValue_ErrHdlr(ref name, ref contextValue, ref items, ref failure);
+        Show("SetContextValue_ErrHdlr(" + name + ")");
+        hooks.GetScreenData_ErrHdlr(ref tabName, ref node, ref items, ref failure);
+        Show("GetScreenData_ErrHdlr");
+        hooks.GetTaskData_ErrHdlr(ref tabName, ref task, ref node, ref failure);
+        Show("GetTaskData_ErrHdlr");
+        Show("GetDisplayURL_ErrHdlr", hooks.GetDisplayURL_ErrHdlr(ref tabName, ref failure));
+        Show("ExecuteService_ErrHdlr(" + service + ")", hooks.ExecuteService_ErrHdlr(ref service, ref failure));
+        Show("BeginPerformTask_ErrHdlr", hooks.BeginPerformTask_ErrHdlr(null, requestState, ref items, ref failure));
+        Show("BeginExecuteService_ErrHdlr", hooks.BeginExecuteService_ErrHdlr(null, requestState, ref failure));
+        Show("EndExecuteService_ErrHdlr", hooks.EndExecuteService_ErrHdlr(ref asyncResult, ref failure));
+        Show("EndPerformTask_ErrHdlr", hooks.EndPerformTask_ErrHdlr(asyncResult, ref items, ref failure));
 
         Console.WriteLine("-- a failure message");
         screen.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + controlId + "\",  sEventName = \"" + eventName + "\", sEventDetails = \"\")", "ILBO0009", text);
