@@ -51,9 +51,11 @@ namespace eoaddsubeo.Tests
             Assert.True(Hooks.PreProcess1_End(ref items));
             Assert.True(Hooks.PreProcess2_Start(ref items));
             Assert.True(Ilbo.PreProcess2());
+            Assert.True(Hooks.PreProcess2_After_ExecuteService(ref items));
             Assert.True(Hooks.PreProcess2_End(ref items));
             Assert.True(Hooks.PreProcess3_Start(ref items));
             Assert.True(Ilbo.PreProcess3());
+            Assert.True(Hooks.PreProcess3_After_ExecuteService(ref items));
             Assert.True(Hooks.PreProcess3_End(ref items));
             Assert.Empty(session.Message.Messages);
         }
@@ -77,9 +79,9 @@ namespace eoaddsubeo.Tests
             Assert.Equal(1, Hooks.GetDataItemInstances_End(ref link, ref item, ref items));
             Assert.Null(Ilbo.GetVariable(variable));
             Assert.Null(Hooks.GetVariable(ref variable, ref items));
-            screen.ResetControls_Start(ref items);
+            Hooks.ResetControls_Start(ref items);
             Ilbo.ResetControls();
-            screen.ResetControls_End(ref items);
+            Hooks.ResetControls_End(ref items);
             Assert.Equal(new object[] { "btnAdd", "hdr", "qty", 3L, "42", "ctxt_user" }, new object[] { control, link, item, instance, value, variable });
             Assert.Empty(session.Message.Messages);
         }
@@ -93,6 +95,7 @@ namespace eoaddsubeo.Tests
             Ilbo.GetScreenData(tab, node);
             Hooks.GetScreenData_End(ref tab, ref node, ref items);
             Hooks.UpdateScreenData_Start(ref tab, ref node, ref items);
+            Hooks.UpdateScreenData_Inside_SelectCase_TabName(ref tab, ref node, ref items);
             Ilbo.UpdateScreenData(tab, node);
             Hooks.UpdateScreenData_End(ref tab, ref node, ref items);
             Hooks.GetTaskData_Start(ref tab, ref task, ref node);
@@ -143,12 +146,59 @@ namespace eoaddsubeo.Tests
             Assert.True(Ilbo.PerformTask("btnAdd", "click", "", out url));
             Assert.Equal("", url);
             IAsyncResult ar = Task.CompletedTask;
-            Assert.True(Hooks.BeginPerformTask_Start(null, new VWRequestState(), ref items));
-            Assert.True(Hooks.BeginExecuteService_Start(null, new VWRequestState()));
+            VWRequestState state = new VWRequestState();
+            Assert.True(Hooks.BeginPerformTask_Start(null, state, ref items));
+            Assert.True(Hooks.BeginPerformTask_After_Context(null, state, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
+            Assert.True(Hooks.BeginPerformTask_Before_ExecuteService(null, state, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
+            Assert.True(Hooks.BeginExecuteService_Start(null, state));
+            Assert.True(Hooks.BeginPerformTask_After_ExecuteService(null, state, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref result));
+            Assert.True(Hooks.BeginPerformTask_End(null, state, ref items));
+            Assert.True(Hooks.EndPerformTask_Start(ar));
             Assert.True(Hooks.EndExecuteService_End(ref ar));
+            Assert.True(Hooks.EndPerformTask_After_Context(ar, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
+            Assert.True(Hooks.EndPerformTask_After_ExecuteService(ar, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref result));
             Assert.True(Hooks.EndPerformTask_End(ar, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref result));
             Assert.Equal("addsub_srv", service);
             Assert.Same(session, manager);
+            Assert.Empty(session.Message.Messages);
+        }
+
+        [Fact]
+        public void ErrorHandlersAnswerAsWrittenAndLeaveTheException()
+        {
+            Exception failure = new Exception("service failed"), passed = failure;
+            string control = "btnAdd", link = "hdr", item = "qty", value = "42", name = "ouinstance", tab = "tab1", task = "addsub", service = "addsub_srv", url;
+            long instance = 3;
+            object contextValue = 2;
+            XmlNode node = new XmlDocument().CreateElement("screen");
+            IAsyncResult ar = Task.CompletedTask;
+            ISessionManager manager = session;
+            IContext context = screen;
+            Hooks.InitializeControls_ErrHdlr(ref items, ref failure);
+            Hooks.ResetControls_ErrHdlr(ref items, ref failure);
+            Hooks.AddViewInfo_ErrHdlr(ref items, ref manager, ref context, ref failure);
+            Assert.Null(Hooks.GetControl_ErrHdlr(ref items, ref control, ref failure));
+            Assert.Equal("", Hooks.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref items, ref failure));
+            Assert.Equal(1, Hooks.GetDataItemInstances_ErrHdlr(ref link, ref item, ref items, ref failure));
+            Hooks.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref items, ref failure);
+            Assert.True(Hooks.PerformTask_ErrHdlr(control, "click", "", out url, ref items, ref failure));
+            Assert.Equal("", url);
+            Hooks.UpdateScreenData_ErrHdlr(ref tab, ref node, ref items, ref failure);
+            Assert.True(Hooks.PreProcess1_ErrHdlr(ref items, ref failure));
+            Assert.True(Hooks.PreProcess2_ErrHdlr(ref items, ref failure));
+            Assert.True(Hooks.PreProcess3_ErrHdlr(ref items, ref failure));
+            Assert.Null(Hooks.GetContextValue_ErrHdlr(ref name, ref items, ref failure));
+            Hooks.SetContextValue_ErrHdlr(ref name, ref contextValue, ref items, ref failure);
+            Hooks.GetScreenData_ErrHdlr(ref tab, ref node, ref items, ref failure);
+            Hooks.GetTaskData_ErrHdlr(ref tab, ref task, ref node, ref failure);
+            Assert.Equal("", Hooks.GetDisplayURL_ErrHdlr(ref tab, ref failure));
+            Assert.True(Hooks.ExecuteService_ErrHdlr(ref service, ref failure));
+            Assert.True(Hooks.BeginPerformTask_ErrHdlr(null, new VWRequestState(), ref items, ref failure));
+            Assert.True(Hooks.BeginExecuteService_ErrHdlr(null, new VWRequestState(), ref failure));
+            Assert.True(Hooks.EndExecuteService_ErrHdlr(ref ar, ref failure));
+            Assert.True(Hooks.EndPerformTask_ErrHdlr(ar, ref items, ref failure));
+            Assert.Same(passed, failure);
+            Assert.Equal("service failed", failure.Message);
             Assert.Empty(session.Message.Messages);
         }
 
