@@ -1643,7 +1643,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoaddsubeomain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1657,7 +1657,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoaddsubeomain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1753,7 +1753,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoaddsubeomain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1767,7 +1767,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoaddsubeomain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
