@@ -107,10 +107,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                // Building this label reads nodeScreenInfo.OuterXml. With a null node the catch
-                // block itself throws a NullReferenceException, which replaces the original
-                // exception, and no message is recorded.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -289,9 +286,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                // As in UpdateScreenData, a null nodeScreenInfo makes this line throw before
-                // FillMessageObject is reached.
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -314,9 +309,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                // A null nodeScreenInfo makes this line throw before the message is recorded, and
-                // the original exception is lost.
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1404,9 +1397,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                // A null nodeScreenInfo makes the label throw here, so the message is skipped and
-                // the caller sees a NullReferenceException instead.
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1419,7 +1410,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1437,7 +1428,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1450,7 +1441,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1464,7 +1455,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1477,14 +1468,13 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
 
         /// <summary>
-        /// The catch variable is ex1 because ex is the ref parameter. A null nodeScreenInfo still
-        /// makes the label throw.
+        /// The catch variable is ex1 because ex is the ref parameter.
         /// </summary>
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
@@ -1495,7 +1485,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1508,7 +1498,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("eoaddsubeomain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2005,8 +1995,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                // A null nodeScreenInfo makes the label throw before the message is recorded.
-                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2019,7 +2008,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2033,7 +2022,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2046,7 +2035,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2060,7 +2049,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2073,7 +2062,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("eoaddsubeomain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -2092,8 +2081,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                // A null nodeScreenInfo makes the label throw before the message is recorded.
-                FillMessageObject("eoaddsubeomain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("eoaddsubeomain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2108,7 +2096,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoaddsubeomain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("eoaddsubeomain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2123,7 +2111,7 @@ namespace eoaddsubeo_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("eoaddsubeomain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+                FillMessageObject("eoaddsubeomain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
