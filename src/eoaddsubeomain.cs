@@ -62,9 +62,7 @@ namespace eoaddsubeo_
 
                 // Every data item reads as an empty string, never null, whatever link, name or
                 // instance is asked for.
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -323,10 +321,8 @@ namespace eoaddsubeo_
         {
             try
             {
-                string url = "";
-
                 // The display URL is empty for every tab name.
-                return url;
+                return "";
             }
             catch (Exception ex)
             {
@@ -865,9 +861,7 @@ namespace eoaddsubeo_
             try
             {
 
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -880,9 +874,7 @@ namespace eoaddsubeo_
             try
             {
 
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -896,9 +888,7 @@ namespace eoaddsubeo_
             try
             {
 
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -911,9 +901,7 @@ namespace eoaddsubeo_
             try
             {
 
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -931,9 +919,7 @@ namespace eoaddsubeo_
             try
             {
 
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -946,9 +932,7 @@ namespace eoaddsubeo_
             try
             {
 
-                string result = string.Empty;
-
-                return result;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -2124,9 +2108,7 @@ namespace eoaddsubeo_
         {
             try
             {
-                string url = "";
-
-                return url;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2139,9 +2121,7 @@ namespace eoaddsubeo_
         {
             try
             {
-                string url = "";
-
-                return url;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2154,9 +2134,7 @@ namespace eoaddsubeo_
         {
             try
             {
-                string url = "";
-
-                return url;
+                return "";
             }
             catch (Exception ex1)
             {
